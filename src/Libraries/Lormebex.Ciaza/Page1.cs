@@ -258,8 +258,7 @@ namespace Lormebex.Ciaza {
 				NaegelTermin.Text = "";
 			} else {
 				OstatniaMiesiaczka.Enabled = true;
-				DateTime miesiaczka = OstatniaMiesiaczka.Value;
-				OstatniaMiesiaczka.Value = miesiaczka;
+				OstatniaMiesiaczka_ValueChanged(OstatniaMiesiaczka, e);
 			}
 			if(NieznanaDataChanged!=null) NieznanaDataChanged(this);
 		}
