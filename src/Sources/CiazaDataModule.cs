@@ -76,6 +76,7 @@ namespace Lormebex.Ciaza
             {
                c.DataNieznana.Checked = true;
             }else{
+               c.DataNieznana.Checked = false;
                c.OstatniaMiesiaczka.Value = GetDateTime(CiazaDataModule.OM_KEY); //Ostatnia miesiaczka 
 			   }
             

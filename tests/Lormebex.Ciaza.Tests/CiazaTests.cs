@@ -28,6 +28,8 @@ namespace Lormebex.Ciaza.Tests {
       Page1 page = Strona();
       Assert.Equal("14 + 2", page.WiekCiazowy.Text);
       Assert.Equal(NAEGEL, page.NaegelTermin.Text);
+      page.OstatniaMiesiaczka.Value = MIESIACZKA.AddHours(12);
+      Assert.Equal("14 + 2", page.WiekCiazowy.Text);
 
       page.Opis.DataBadania.Value = BADANIE.AddDays(7);
       Assert.Equal("15 + 2", page.WiekCiazowy.Text);
@@ -55,6 +57,9 @@ namespace Lormebex.Ciaza.Tests {
       Assert.Equal("", page.WiekCiazowy.Text);
       Assert.Equal("", page.NaegelTermin.Text);
       Assert.Equal(1, zmiany);
+      page.Opis.DataBadania.Value = BADANIE.AddDays(7);
+      Assert.Equal("", page.WiekCiazowy.Text);
+      page.Opis.DataBadania.Value = BADANIE;
 
       page.DataNieznana.Checked = false;
       Assert.True(page.OstatniaMiesiaczka.Enabled);
@@ -90,6 +95,12 @@ namespace Lormebex.Ciaza.Tests {
       raport = data.FillRender(new Render()).ToString();
       Assert.Contains("Data ostatniej miesiączki nieznana.", raport);
       Assert.DoesNotContain("Naegelego", raport);
+
+      data.GetData(Strona());
+      data.SetData(nowa);
+      Assert.False(nowa.DataNieznana.Checked);
+      Assert.True(nowa.OstatniaMiesiaczka.Enabled);
+      Assert.Equal(MIESIACZKA, nowa.OstatniaMiesiaczka.Value);
     }
 
     [Fact]

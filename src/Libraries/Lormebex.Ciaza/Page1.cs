@@ -207,8 +207,8 @@ namespace Lormebex.Ciaza {
     public double Weeks = 0;
     public event OnObliczWiek OnObliczWiek;
     public void ObliczWiek() {
-      DateTime now = Opis.DataBadania.Value;
-      DateTime ost = OstatniaMiesiaczka.Value;
+      DateTime now = Opis.DataBadania.Value.Date;
+      DateTime ost = OstatniaMiesiaczka.Value.Date;
 
       TimeSpan span = now.Subtract(ost);
       int days = span.Days;
@@ -247,7 +247,7 @@ namespace Lormebex.Ciaza {
     #endregion
 
     private void Opis_DataBadaniaChanged(Lormebex.Common.Opis opis) {
-      if (this != null) DataBadania_ValueChanged(this, null);
+      if (!DataNieznana.Checked) DataBadania_ValueChanged(this, null);
 		}
 		
 		public event NieznanaDataChanged NieznanaDataChanged;
