@@ -59,11 +59,10 @@ namespace Lormebex.Ciaza.Tests {
       Assert.Equal(1, zmiany);
       page.Opis.DataBadania.Value = BADANIE.AddDays(7);
       Assert.Equal("", page.WiekCiazowy.Text);
-      page.Opis.DataBadania.Value = BADANIE;
 
       page.DataNieznana.Checked = false;
       Assert.True(page.OstatniaMiesiaczka.Enabled);
-      Assert.Equal("14 + 2", page.WiekCiazowy.Text);
+      Assert.Equal("15 + 2", page.WiekCiazowy.Text);
       Assert.Equal(NAEGEL, page.NaegelTermin.Text);
     }
 
