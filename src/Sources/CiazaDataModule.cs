@@ -81,7 +81,7 @@ namespace Lormebex.Ciaza
 			   }
             
             c.WiekCiazowy.Text = GetString(CiazaDataModule.WIEK_CIAZOWY_KEY);  //Aktualny "wiek ciazowy wg ostatniej miesiaczki
-            c.CiazaNumer.Value = (decimal) GetInt(CiazaDataModule.NUMER_CIAZY);   //Numer ciazy
+            c.CiazaNumer.Value = GetInt(CiazaDataModule.NUMER_CIAZY);   //Numer ciazy
             c.NaegelTermin.Text = GetString(CiazaDataModule.NAEGEL_TERMIN);      //Termin porodu wg Naegelego    
             
             

@@ -20,7 +20,7 @@ namespace Lormebex.Ciaza
          if(val is bool){
             ciazaMnoga = (bool) val;
             if(data != null) {
-               ((AbstractDataModule)data)[CiazaDataModule.CIAZA_MNOGA] = ciazaMnoga;
+               data[CiazaDataModule.CIAZA_MNOGA] = ciazaMnoga;
             }
          }
       }
@@ -31,8 +31,8 @@ namespace Lormebex.Ciaza
 
       public override void Dispose(bool disposing) {
          try {
-            if (((Control)(object)control).Controls != null && ((Control)(object)control).Controls.Count > 0) {
-               ((Control)(object)control).Controls[0].Dispose();
+            if (control.Controls != null && control.Controls.Count > 0) {
+               control.Controls[0].Dispose();
             }
             data = null;
          }finally {
